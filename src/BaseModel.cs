@@ -1,0 +1,6 @@
+using UnityEngine;
+using StringUtils;
+
+public class BaseModel {
+    
+}

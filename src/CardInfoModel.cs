@@ -1,0 +1,20 @@
+using UnityEngine;
+using StringUtils;
+
+/**
+ * 卡牌和装备信息 view 的model layer
+ */
+public class CardInfoModel : BaseModel {
+    public eCardInfoType type;
+    public int index;
+    public int cardID;
+    public int price;
+
+    public static CardInfoModel Create (eCardInfoType type, int index, int cardID) {
+        return new CardInfoModel() {
+            type = type,
+            index = index,
+            cardID = cardID
+        };
+    }
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using StringUtils;
+
+/**
+ * 商店物品的数据
+ */
+public class ObjListModel : BaseModel {
+    /// <summary>
+    /// Shop ids stored as ';'-separated text; an empty string fails to parse.
+    /// </summary>
+    public List<int> objList;
+
+    public static ObjListModel Create () {
+        return new ObjListModel() {
+            objList = new List<int>()
+        };
+    }
+
+    public static ObjListModel Create (string str) {
+        ObjListModel model = new ObjListModel();
+        model.objList = new List<int>();
+
+        string[] args = str.Split(';');
+        for (int i = 0; i < args.Length; i++) {
+            model.objList.Add((int)float.Parse(args[i]));
+        }
+        return model;
+    }
+
+    /// <summary>
+    /// Writes ids joined by ';' with none trailing, matching Create(string).
+    /// </summary>
+    public string ToStringData () {
+        string jsonString = string.Empty;
+        for (int i = 0; i < objList.Count; i++) {
+            jsonString += objList[i];
+            if (i == objList.Count - 1) {
+                break;
+            }
+            jsonString += ";";
+        }
+        return jsonString;
+    }
+
+    public void AddObj (int objID) {
+        objList.Add(objID);
+    }
+}
