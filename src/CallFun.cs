@@ -1,0 +1,6 @@
+using System;
+
+/**
+ * 消息回调
+ */
+public delegate void CallFun(EventArgs theArgs);

@@ -1,0 +1,14 @@
+using StringUtils;
+
+/**
+ * 带一个数值的界面model
+ */
+public class ValueModel : BaseModel {
+    public int value;
+
+    public static ValueModel Create (int value) {
+        return new ValueModel() {
+            value = value
+        };
+    }
+}
