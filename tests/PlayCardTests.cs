@@ -88,13 +88,10 @@ public class PlayCardTests
         PlayCard bloodSlash = InHand(11441);
         Assert.Equal(12 + 40 / 5 * 2, bloodSlash.cardModel.getNewParam(0));
 
-        CardModel rage = CardModel.Create(11421);
-        rage.value = 2;
-        hero.unitModel.handCardList.Add(rage);
-        PlayCard rageCard = PlayCard.Create(hero);
-        rageCard.SetModel(rage);
-        rageCard.SetState(ePlayCardState.playCard);
-        Assert.Equal(6 + 2 * 6, rage.getNewParam(0));
+        PlayCard rage = InHand(11421);
+        rage.cardModel.value = 2;
+        rage.UpdataData();
+        Assert.Equal(6 + 2 * 6, rage.cardModel.getNewParam(0));
 
         // Other attack cards in hand: shield bash, blood slash and rage.
         PlayCard gather = InHand(11241);

@@ -19,22 +19,11 @@ namespace UnityEngine
             set { objectName = value; }
         }
 
-        public override string ToString() => name + " (" + GetType().Name + ")";
-
-        // A GameObject (or a component's GameObject) is copied with its children and with a new
-        // component of each type; other objects are copied field by field.
+        // A GameObject is copied with its children and with a new component of each type.
         public static Object Instantiate(Object original)
         {
-            if (original is GameObject go)
-                return GameObject.Clone(go, go.name + "(Clone)", null);
-            if (original is Component c)
-            {
-                GameObject copy = GameObject.Clone(c.gameObject, c.gameObject.name + "(Clone)", null);
-                return copy.components[c.gameObject.components.IndexOf(c)];
-            }
-            Object o = (Object)original.MemberwiseClone();
-            o.name = original.name + "(Clone)";
-            return o;
+            GameObject go = (GameObject)original;
+            return GameObject.Clone(go, go.name + "(Clone)", null);
         }
 
         public static void Destroy(Object obj) { Engine.ScheduleDestroy(obj, 0f); }
@@ -161,8 +150,6 @@ namespace UnityEngine
         {
             Engine.AddInvoke(this, methodName, time, repeatRate);
         }
-
-        public void CancelInvoke() { Engine.CancelInvokes(this); }
     }
 
     public class Transform : Component
@@ -187,9 +174,6 @@ namespace UnityEngine
             parentTransform = newParent;
             if (newParent != null) newParent.children.Add(this);
         }
-
-        public int childCount => children.Count;
-        public Transform GetChild(int index) => children[index];
 
         // The direct child of that name; a missing one is created blank, standing for the prefab's.
         public Transform FindChild(string name)

@@ -217,8 +217,6 @@ namespace UnityEngine
             invokes.Add(new PendingInvoke { target = target, method = method, due = Now + delay, rate = rate });
         }
 
-        internal static void CancelInvokes(MonoBehaviour target) { invokes.RemoveAll(i => i.target == target); }
-
         static void RunInvokes()
         {
             foreach (PendingInvoke i in invokes.ToArray())

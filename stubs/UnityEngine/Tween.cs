@@ -8,7 +8,8 @@ using UnityEngine.UI;
 
 namespace DG.Tweening
 {
-    public enum Ease { Unset, Linear, InQuad, OutQuad, InOutQuad, InCubic, OutCubic, InOutCubic }
+    // Eases are taken and ignored: every tween moves linearly.
+    public enum Ease { Linear, OutCubic }
     public delegate void TweenCallback();
 
     public abstract class Tween
@@ -16,7 +17,6 @@ namespace DG.Tweening
         internal object target;
         internal float delay;
         internal bool relative;
-        internal Ease ease = Ease.Linear;
         internal TweenCallback onComplete;
         internal double startTime;
 
@@ -58,26 +58,13 @@ namespace DG.Tweening
                 for (int i = 0; i < end.Length; i++) to[i] = relative ? from[i] + end[i] : end[i];
             }
             bool done = local >= duration - Engine.Eps;
-            float k = done ? 1f : Eased(ease, Math.Max(0.0, local / duration));
+            float k = done ? 1f : (float)Math.Max(0.0, local / duration);
             float[] v = new float[to.Length];
             for (int i = 0; i < to.Length; i++) v[i] = done ? to[i] : from[i] + (to[i] - from[i]) * k;
             setter(v);
             return done;
         }
 
-        static float Eased(Ease e, double p)
-        {
-            switch (e)
-            {
-                case Ease.InQuad: return (float)(p * p);
-                case Ease.OutQuad: return (float)(1 - (1 - p) * (1 - p));
-                case Ease.InOutQuad: return (float)(p < 0.5 ? 2 * p * p : 1 - 2 * (1 - p) * (1 - p));
-                case Ease.InCubic: return (float)(p * p * p);
-                case Ease.OutCubic: return (float)(1 - Math.Pow(1 - p, 3));
-                case Ease.InOutCubic: return (float)(p < 0.5 ? 4 * p * p * p : 1 - 4 * Math.Pow(1 - p, 3));
-                default: return (float)p;
-            }
-        }
     }
 
     // Runs its appended tweens one after another; an appended tween no longer runs by itself.
@@ -169,7 +156,6 @@ namespace DG.Tweening
 
         public static T SetEase<T>(this T t, Ease ease) where T : Tween
         {
-            t.ease = ease;
             return t;
         }
 

@@ -1,7 +1,6 @@
 // Plain stand-in for the Unity engine, not the engine: value types, time, random numbers, assets
 // and the few small components the game touches (camera, canvas, audio).
 using System;
-using System.Globalization;
 
 namespace UnityEngine
 {
@@ -10,13 +9,7 @@ namespace UnityEngine
         public float x, y, z;
 
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-        public static Vector3 zero => new Vector3(0f, 0f, 0f);
         public static Vector3 one => new Vector3(1f, 1f, 1f);
-
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "({0:0.##}, {1:0.##}, {2:0.##})", x, y, z);
-        }
     }
 
     public struct Color
@@ -25,16 +18,8 @@ namespace UnityEngine
 
         public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
 
-        public Color(float r, float g, float b) : this(r, g, b, 1f) { }
         public static Color white => new Color(1f, 1f, 1f, 1f);
-        public static Color black => new Color(0f, 0f, 0f, 1f);
-        public static Color red => new Color(1f, 0f, 0f, 1f);
         public static Color green => new Color(0f, 1f, 0f, 1f);
-
-        public override string ToString()
-        {
-            return string.Format(CultureInfo.InvariantCulture, "RGBA({0:0.###}, {1:0.###}, {2:0.###}, {3:0.###})", r, g, b, a);
-        }
     }
 
     public static class Mathf
@@ -46,12 +31,6 @@ namespace UnityEngine
     {
         // Integer bounds: max is excluded.
         public static int Range(int min, int max) { return max <= min ? min : Engine.random.Next(min, max); }
-
-        // Float bounds: both ends included.
-        public static float Range(float min, float max)
-        {
-            return min + (float)Engine.random.NextDouble() * (max - min);
-        }
     }
 
     public static class Time
