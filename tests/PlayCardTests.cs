@@ -44,6 +44,7 @@ public class PlayCardTests
         Assert.Equal("ui/normal/cr_11", card.type_img.sprite.name);
         Assert.Contains(White + "8\u00A0</size></color>", card.effect_text.text);
         Assert.Contains("<color=#FFAE00FF>易伤</color>", card.effect_text.text);
+        Game.msgMgr.SendMsg(MsgEvent.energy_change);
         Assert.False(card.light_img.gameObject.activeSelf);
 
         hero.unitModel.nowEnergy = 2;

@@ -92,6 +92,7 @@ public class PlayerTests
         Assert.DoesNotContain(354, player.AllEquipList);
         Assert.Equal(2, Game.topUi.ownEquipCellList.Count);
         Assert.Same(player.equipControl.GetEquip(354), Game.topUi.ownEquipCellList[1].equipModel);
+        Assert.Same(Game.topUi.ownEquipCellList[1], player.equipControl.GetEquip(354).cell);
         Assert.True(Game.musicMgr.soundDic.ContainsKey("ui_getEquip"));
         Assert.Equal("101|0;354|0", PlayerPrefs.GetString("hero_ownEquip"));
         Assert.Equal(eLayerTag.TeachLayer, TestGame.TopLayer());
@@ -106,6 +107,7 @@ public class PlayerTests
         player.equipControl.CheckEquip(355, check);
         Assert.True(check.isAble);
         Assert.Equal("101|0;354|0;355|1", PlayerPrefs.GetString("hero_ownEquip"));
+        Assert.True(EquipControl.Create().GetEquip(355).isTrigger);
         player.equipControl.CheckEquip(302, check);
         Assert.False(check.isAble);
     }

@@ -77,6 +77,18 @@ public class SceneTests
     }
 
     [Fact]
+    public void BackOnTheTitleTheRunIsDroppedButKept()
+    {
+        TestGame.Continue("shop");
+        Assert.Single(Game.topUi.ownEquipCellList);
+        Game.sceneMgr.runningScene.ChangeScene(eSceneTag.main);
+        TestGame.Frames(0.2f);
+        Assert.Null(Game.player);
+        Assert.Empty(Game.topUi.ownEquipCellList);
+        Assert.True(TestGame.Scene<MainScene>().continueButton.activeSelf);
+    }
+
+    [Fact]
     public void TitleButtonsOpenLayers()
     {
         TestGame.Boot();
