@@ -49,7 +49,7 @@ public class PlayerTests
         }
         Assert.Contains(14221, player.AllCardList);
         player.AllEquipList.Sort();
-        Assert.Equal(new List<int> { 302, 354, 355, 406 }, player.AllEquipList);
+        Assert.Equal(new List<int> { 218, 229, 230, 301, 302, 346, 349, 354, 355, 401, 406 }, player.AllEquipList);
 
         // An owned power card leaves the pool with its whole family.
         player.GetCardToOwnGroup(new List<int> { 14222 });
@@ -110,6 +110,21 @@ public class PlayerTests
         Assert.True(EquipControl.Create().GetEquip(355).isTrigger);
         player.equipControl.CheckEquip(302, check);
         Assert.False(check.isAble);
+    }
+
+    [Fact]
+    public void EquipmentNamedByGetEquipTriggersOnGain()
+    {
+        string saved = "101|0";
+        int[] ids = { 218, 229, 230, 301, 346, 349, 401 };
+        for (int i = 0; i < ids.Length; i++)
+        {
+            player.GetEquip(ids[i]);
+            saved += ";" + ids[i] + "|1";
+            Assert.True(player.equipControl.GetEquip(ids[i]).isTrigger);
+            Assert.Same(Game.topUi.ownEquipCellList[i + 1], player.equipControl.GetEquip(ids[i]).cell);
+        }
+        Assert.Equal(saved, PlayerPrefs.GetString("hero_ownEquip"));
     }
 
     [Fact]

@@ -206,6 +206,17 @@ public class SceneTests
     }
 
     [Fact]
+    public void ShopOffersThreeEquipmentWithTwoOwned()
+    {
+        TestGame.Continue("shop", "hero_ownEquip", "101|0;354|0;302|0");
+        Assert.Equal(3, Game.map.shopModel.equipObjList.Count);
+        foreach (ShopObjModel obj in Game.map.shopModel.equipObjList)
+        {
+            Assert.DoesNotContain(obj.objID, new[] { 101, 354, 302 });
+        }
+    }
+
+    [Fact]
     public void ShopRemoveOpensCardListOrShowsTip()
     {
         TestGame.Continue("shop");
