@@ -332,7 +332,7 @@ public partial class TCard
         TableData.TCardData.Add(card128.id, card128);
         TCard card129 = new TCard { id = 14401, name = "杀意", type = 7, owner = 10001, quality = 2, energy = 2, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "attack_ani_13", describeList = "1.0", paramList = "0;40", effect = "每回合开始时，给予随机1名敌人1层易伤。" };
         TableData.TCardData.Add(card129.id, card129);
-        TCard card130 = new TCard { id = 14402, name = "杀意", type = 7, owner = 10001, quality = 2, energy = 1, isJiChu = 0, isStay = 1, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "attack_ani_14", describeList = "1.0", paramList = "0;40", effect = "每回合开始时，给予随机1名敌人1层易伤。" };
+        TCard card130 = new TCard { id = 14402, name = "杀意", type = 7, owner = 10001, quality = 2, energy = 1, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "attack_ani_14", describeList = "1.0", paramList = "0;40", effect = "每回合开始时，给予随机1名敌人1层易伤。" };
         TableData.TCardData.Add(card130.id, card130);
         TCard card131 = new TCard { id = 14411, name = "百战之躯", type = 7, owner = 10001, quality = 2, energy = 2, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "attack_ani_13", describeList = "1;3;9", paramList = "0;41", effect = "每当被施加易伤或虚弱效果时，获得1点力量。" };
         TableData.TCardData.Add(card131.id, card131);
@@ -637,7 +637,7 @@ public partial class TCard
         TableData.TCardData.Add(element112.id, element112);
         TCard element113 = new TCard { id = 34202, name = "", type = 14, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "2;205", effect = "2尖刺"};
         TableData.TCardData.Add(element113.id, element113);
-        TCard element114 = new TCard { id = 34203, name = "", type = 14, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 1, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "3;202", effect = "2护卫"};
+        TCard element114 = new TCard { id = 34203, name = "", type = 14, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 1, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "3;202", effect = "3护卫"};
         TableData.TCardData.Add(element114.id, element114);
         TCard element115 = new TCard { id = 34204, name = "", type = 14, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 1, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "3;222", effect = "3愤怒"};
         TableData.TCardData.Add(element115.id, element115);
@@ -711,7 +711,7 @@ public partial class TCard
         TableData.TCardData.Add(element148.id, element148);
         TCard element149 = new TCard { id = 34238, name = "", type = 14, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "0;238", effect = "屏障"};
         TableData.TCardData.Add(element149.id, element149);
-        TCard element150 = new TCard { id = 34239, name = "", type = 14, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "15;38", effect = "10叠甲"};
+        TCard element150 = new TCard { id = 34239, name = "", type = 14, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "15;38", effect = "15叠甲"};
         TableData.TCardData.Add(element150.id, element150);
         TCard element151 = new TCard { id = 34240, name = "", type = 14, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "1;239", effect = "1强韧"};
         TableData.TCardData.Add(element151.id, element151);
@@ -832,9 +832,9 @@ public partial class TCard
         TableData.TCardData.Add(element200.id, element200);
         TCard element201 = new TCard { id = 38127, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "11;1;2", effect = "伤害，1碎甲"};
         TableData.TCardData.Add(element201.id, element201);
-        TCard element202 = new TCard { id = 38128, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "13;1;1", effect = "12伤害，1重伤"};
+        TCard element202 = new TCard { id = 38128, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "13;1;1", effect = "13伤害，1重伤"};
         TableData.TCardData.Add(element202.id, element202);
-        TCard element203 = new TCard { id = 38129, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "14;1;1", effect = "12伤害，1重伤"};
+        TCard element203 = new TCard { id = 38129, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "14;1;1", effect = "14伤害，1重伤"};
         TableData.TCardData.Add(element203.id, element203);
         TCard element204 = new TCard { id = 38130, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "13;1;3", effect = "伤害，1虚弱"};
         TableData.TCardData.Add(element204.id, element204);
@@ -844,13 +844,13 @@ public partial class TCard
         TableData.TCardData.Add(element206.id, element206);
         TCard element207 = new TCard { id = 38133, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "12;2;3", effect = "伤害，2虚弱"};
         TableData.TCardData.Add(element207.id, element207);
-        TCard element208 = new TCard { id = 38134, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "32;2;1", effect = "28伤害，2重伤"};
+        TCard element208 = new TCard { id = 38134, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "32;2;1", effect = "32伤害，2重伤"};
         TableData.TCardData.Add(element208.id, element208);
-        TCard element209 = new TCard { id = 38135, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "20;1;3", effect = "18伤害，1虚弱"};
+        TCard element209 = new TCard { id = 38135, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "20;1;3", effect = "20伤害，1虚弱"};
         TableData.TCardData.Add(element209.id, element209);
-        TCard element210 = new TCard { id = 38136, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "18;2;1", effect = "16伤害，2重伤"};
+        TCard element210 = new TCard { id = 38136, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "18;2;1", effect = "18伤害，2重伤"};
         TableData.TCardData.Add(element210.id, element210);
-        TCard element211 = new TCard { id = 38137, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "18;2;1", effect = "16伤害，2重伤"};
+        TCard element211 = new TCard { id = 38137, name = "", type = 18, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "", describeList = "", paramList = "18;2;1", effect = "18伤害，2重伤"};
         TableData.TCardData.Add(element211.id, element211);
         // Here the third value is a curse card id from this table, 15011, where the 381xx entries
         // hold a small number instead.
@@ -888,7 +888,7 @@ public partial class TCard
         // This is the only type 19 entry with targetType 4, matching the 群体 wording in its text.
         TCard element226 = new TCard { id = 39104, name = "", type = 19, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 4, aniEffect = "", describeList = "", paramList = "10;3;101", effect = "群体10护甲，群体3力量"};
         TableData.TCardData.Add(element226.id, element226);
-        TCard element227 = new TCard { id = 39105, name = "", type = 19, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "20;1;101", effect = "20护甲 2力量"};
+        TCard element227 = new TCard { id = 39105, name = "", type = 19, owner = 0, quality = 0, energy = 0, isJiChu = 0, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 2, aniEffect = "", describeList = "", paramList = "20;1;101", effect = "20护甲 1力量"};
         TableData.TCardData.Add(element227.id, element227);
         #endregion
     }
