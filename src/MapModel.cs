@@ -38,7 +38,9 @@ public class MapModel : BaseModel {
     public string ToStringData () {
         string jsonString = string.Empty;
         jsonString += section;
-        jsonString += ";";
+        if (mapNodeList.Count > 0) {
+            jsonString += ";";
+        }
         
         for (int i = 0; i < mapNodeList.Count; i++) {
             jsonString += mapNodeList[i].ToStringData();

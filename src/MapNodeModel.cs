@@ -68,7 +68,7 @@ public class MapNodeModel : BaseModel {
     // 右线  0 00
     public void AddLine (int num) {
         if (num == 1) {
-            upLine = 100;
+            upLine = upLine + 100;
         } else if (num == 2) {
             upLine = upLine + 10;
         } else if (num == 3) {

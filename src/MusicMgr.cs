@@ -40,8 +40,10 @@ public class MusicMgr : MonoBehaviour {
         // so value 0 means no music.
         if (theType == eMusicType.resume) {
             //恢复播放
-            int indexx = (int)type - 1;
-            musciArray[indexx].Play();
+            if ((int)type > 0) {
+                int indexx = (int)type - 1;
+                musciArray[indexx].Play();
+            }
             return;
         }
         //和当前播放的一样就不处理

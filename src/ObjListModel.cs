@@ -6,7 +6,7 @@ using StringUtils;
  */
 public class ObjListModel : BaseModel {
     /// <summary>
-    /// Shop ids stored as ';'-separated text; an empty string fails to parse.
+    /// Shop ids stored as ';'-separated text; an empty string is an empty list.
     /// </summary>
     public List<int> objList;
 
@@ -19,6 +19,9 @@ public class ObjListModel : BaseModel {
     public static ObjListModel Create (string str) {
         ObjListModel model = new ObjListModel();
         model.objList = new List<int>();
+        if (str == string.Empty) {
+            return model;
+        }
 
         string[] args = str.Split(';');
         for (int i = 0; i < args.Length; i++) {

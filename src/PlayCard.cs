@@ -299,7 +299,7 @@ public class PlayCard : MonoBehaviour
         // A negative time leaves the card unselectable until CanSelect is called from elsewhere.
         if (theTime >= 0)
         {
-            InvokeRepeating("CanSelect", theTime, 0);
+            Invoke("CanSelect", theTime);
         }
     }
 

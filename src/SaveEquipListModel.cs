@@ -14,11 +14,14 @@ public class SaveEquipListModel : BaseModel {
     }
 
     /// <summary>
-    /// An empty string still gives one entry, which fails to parse.
+    /// An empty string, as ToStringData writes for no entries, gives an empty list.
     /// </summary>
     public static SaveEquipListModel Create (string str) {
         SaveEquipListModel model = new SaveEquipListModel();
         model.equipList = new List<SaveEquipModel>();
+        if (str == string.Empty) {
+            return model;
+        }
 
         string[] args = str.Split(';');
         for (int i = 0; i < args.Length; i++) {

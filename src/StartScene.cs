@@ -55,13 +55,14 @@ public class StartScene : BaseScene
                 {
                     int cardId = Game.player.AllCardList[i];
                     TCard cardData = TableData.TCardData[cardId];
-                    // Slots are filled in order, so a card matching a later slot is skipped until
-                    // the earlier slot is filled.
-                    if (cardData.quality == order[j])
+                    // A card fills the first slot still waiting for its quality, whichever slot
+                    // that is; a filled slot holds a card id, which never equals a quality.
+                    int slot = order.IndexOf(cardData.quality);
+                    if (slot >= 0)
                     {
                         // The quality in a slot is overwritten with the chosen card id, so order
                         // ends up holding card ids.
-                        order[j] = cardId;
+                        order[slot] = cardId;
                         j++;
                         if (j == ConfigData.awardCardNum)
                         {

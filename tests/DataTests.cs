@@ -42,12 +42,16 @@ public class DataTests
         Assert.Equal(new int[] { 3, 2, 4, 100, -50, 110, 45 }, new int[] { node.index, node.row, node.col, node.xPos, node.yPos, node.upLine, node.angle });
         Assert.Equal(eRoomType.shop, node.type);
         Assert.Equal(mapStr, mapBack.ToStringData());
+        MapNodeModel rightOnly = mapBack.mapNodeList[1];
+        rightOnly.AddLine(1);
+        Assert.Equal(101, rightOnly.upLine);
 
         ObjListModel objList = ObjListModel.Create();
         objList.AddObj(11011);
         objList.AddObj(14221);
         Assert.Equal("11011;14221", objList.ToStringData());
         Assert.Equal(new List<int> { 11011, 14221 }, ObjListModel.Create("11011;14221").objList);
+        Assert.Empty(ObjListModel.Create(ObjListModel.Create().ToStringData()).objList);
 
         SaveAwardItemModel award = SaveAwardItemModel.Create("1,2,30,11011,11021");
         Assert.Equal(30, award.value);
@@ -67,6 +71,7 @@ public class DataTests
         Assert.True(equipList.equipList[0].isTrigger);
         Assert.False(equipList.equipList[1].isTrigger);
         Assert.Equal("302|1;354|0", equipList.ToStringData());
+        Assert.Empty(SaveEquipListModel.Create(SaveEquipListModel.Create().ToStringData()).equipList);
 
         string shop = "1;4;1;11011;11021;11131;11141;11191;302;354;355";
         ShopModel shopModel = ShopModel.Create(shop);

@@ -36,6 +36,9 @@ public class ManagerTests
         Assert.False(battle.isPlaying);
         Game.musicMgr.PlayMusic(eMusicType.battle);
         Assert.False(battle.isPlaying);
+
+        // A resume before any music was played has nothing to resume.
+        new GameObject("music").AddComponent<MusicMgr>().PlayMusic(eMusicType.resume);
     }
 
     [Fact]

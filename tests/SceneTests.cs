@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -141,6 +142,21 @@ public class SceneTests
         for (int i = 0; i < 3; i++)
         {
             Assert.Equal(saved[i], start.chooseModel.cardList[i].cardID);
+        }
+
+        // Every slot gets a card of its quality, wherever the shuffle puts the cards.
+        List<int> pool = new List<int> { 11031, 11081, 11131, 11091, 11101, 11351, 11071, 11381, 11401 };
+        for (int seed = 0; seed < 20; seed++)
+        {
+            Game.player.AllCardList = new List<int>(pool);
+            Game.heroData.SetStartAwardArray(new List<int>());
+            EngineHost.Seed(seed);
+            Game.sceneMgr.runScene(eSceneTag.start);
+            TestGame.Frames(0.2f);
+            foreach (SaveCardModel card in TestGame.Scene<StartScene>().chooseModel.cardList)
+            {
+                Assert.Contains(card.cardID, pool);
+            }
         }
     }
 

@@ -83,7 +83,7 @@ namespace UnityEngine
         {
             public MonoBehaviour target;
             public string method;
-            public double due, rate;
+            public double due;
         }
 
         internal class PendingDestroy
@@ -212,9 +212,9 @@ namespace UnityEngine
 
         // ---- Invoke ----
 
-        internal static void AddInvoke(MonoBehaviour target, string method, float delay, float rate)
+        internal static void AddInvoke(MonoBehaviour target, string method, float delay)
         {
-            invokes.Add(new PendingInvoke { target = target, method = method, due = Now + delay, rate = rate });
+            invokes.Add(new PendingInvoke { target = target, method = method, due = Now + delay });
         }
 
         static void RunInvokes()
@@ -222,8 +222,7 @@ namespace UnityEngine
             foreach (PendingInvoke i in invokes.ToArray())
             {
                 if (i.due > Now + Eps || !invokes.Contains(i)) continue;
-                if (i.rate > 0) i.due += i.rate;
-                else invokes.Remove(i);
+                invokes.Remove(i);
                 if (FindMethod(i.target.GetType(), i.method) == null)
                     Console.Error.WriteLine("Invoke: no method " + i.target.GetType().Name + "." + i.method);
                 else
