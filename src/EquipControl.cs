@@ -10,13 +10,11 @@ public class EquipControl {
     //从存档读取
     public static EquipControl Create () {
         EquipControl control = new EquipControl();
-        if (Game.heroData.ownEquip != string.Empty) {
-            SaveEquipListModel listModel = SaveEquipListModel.Create(Game.heroData.ownEquip);
-            for (int i = 0; i < listModel.equipList.Count; i++) {
-                EquipModel model = EquipModel.Create(listModel.equipList[i].equipID);
-                model.isTrigger = listModel.equipList[i].isTrigger;
-                control.equipDic.Add(model.id, model);
-            }
+        SaveEquipListModel listModel = SaveEquipListModel.Create(Game.heroData.ownEquip);
+        for (int i = 0; i < listModel.equipList.Count; i++) {
+            EquipModel model = EquipModel.Create(listModel.equipList[i].equipID);
+            model.isTrigger = listModel.equipList[i].isTrigger;
+            control.equipDic.Add(model.id, model);
         }
         return control;
     }

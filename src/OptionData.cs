@@ -17,7 +17,7 @@ public class OptionData {
         data.isEffect = Tools.IntToBool(PlayerPrefs.GetInt("option_effect", 1));
         data.isSeeBoss = Tools.IntToBool(PlayerPrefs.GetInt("option_seeBoss", 0));
         string teach = PlayerPrefs.GetString("option_teach");
-        data.teachModel = teach == string.Empty ? ObjListModel.Create() : ObjListModel.Create(teach);
+        data.teachModel = ObjListModel.Create(teach);
         return data;
     }
 
