@@ -254,8 +254,8 @@ public class PlayCard : MonoBehaviour
         string replaceStr = "{0}";
         // String.Replace swaps every "{0}" for the same first parameter. Other placeholders are
         // left as they are.
-        int index = effectStr.IndexOf(replaceStr);
-        if (index >=0 )
+        int replaceIndex = effectStr.IndexOf(replaceStr);
+        if (replaceIndex >=0 )
         {
             string numStr =string.Empty;
             // The current value is compared with the base value: green when higher, white when
@@ -358,7 +358,6 @@ public class PlayCard : MonoBehaviour
      * */ 
     public void CheckUseable(EventArgs theArgs = null)
     {
-        int heroEnergy = Game.player.heroUnit.unitModel.nowEnergy;
         if (Game.player.heroUnit.CheckUseCard(cardModel, false))
         {
             light_img.gameObject.SetActive(true);
@@ -383,15 +382,15 @@ public class PlayCard : MonoBehaviour
 
         cardModel.energyCost = num;
         Tools.ObjSetScale(cost_text.gameObject, 1f);
-        DG.Tweening.Sequence theSequence = DOTween.Sequence();
+        Sequence theSequence = DOTween.Sequence();
         // The zero-length step resets the scale before the pulse, which goes 1 → 1.3 → 1 over 0.3
         // s.
-        DG.Tweening.Tweener aniTwo1 = cost_text.transform.DOScale(1f, 0f);
-        DG.Tweening.Tweener aniTwo2 = cost_text.transform.DOScale(1.3f, 0.15f);
-        DG.Tweening.Tweener aniTwo22 = cost_text.transform.DOScale(1f, 0.15f);
-        theSequence.Append(aniTwo1);
-        theSequence.Append(aniTwo2);
-        theSequence.Append(aniTwo22);
+        Tweener aniReset = cost_text.transform.DOScale(1f, 0f);
+        Tweener aniScaleUp = cost_text.transform.DOScale(1.3f, 0.15f);
+        Tweener aniScaleDown = cost_text.transform.DOScale(1f, 0.15f);
+        theSequence.Append(aniReset);
+        theSequence.Append(aniScaleUp);
+        theSequence.Append(aniScaleDown);
 
         // This broadcast makes every listening card rerun CheckUseable.
         Game.msgMgr.SendMsg(MsgEvent.card_energy_change,ValueArgs.Create(cardModel.id));
@@ -429,31 +428,13 @@ public class PlayCard : MonoBehaviour
         }
 
         //虚弱掉伤害
-        bool xuruoIsHave = false;
-        BuffModel xuruoBuff = null;
-        xuruoBuff = ownUnit.buffControl.GetBuff(eBuffType.XuRuo);
-        if (xuruoBuff != null)
-        {
-            xuruoIsHave = true;
-        }
+        BuffModel xuruoBuff = ownUnit.buffControl.GetBuff(eBuffType.XuRuo);
 
         //残暴掉伤害
-        bool canBaoIsHave = false;
-        BuffModel canBaoBuff = null;
-        canBaoBuff = ownUnit.buffControl.GetBuff(eBuffType.CanBao);
-        if (canBaoBuff != null)
-        {
-            canBaoIsHave = true;
-        }
+        BuffModel canBaoBuff = ownUnit.buffControl.GetBuff(eBuffType.CanBao);
 
         //碎甲掉防御
-        bool suiJiaIsHave = false;
-        BuffModel suiJiaBuff = null;
-        suiJiaBuff = ownUnit.buffControl.GetBuff(eBuffType.SuiJia);
-        if (suiJiaBuff != null)
-        {
-            suiJiaIsHave = true;
-        }
+        BuffModel suiJiaBuff = ownUnit.buffControl.GetBuff(eBuffType.SuiJia);
 
 
         //判断卡牌类型
@@ -517,7 +498,7 @@ public class PlayCard : MonoBehaviour
                     if(tempCardModel != cardModel)
                     { 
                         //属性为1，则为攻击卡
-                        if(ownUnit.unitModel.handCardList[i].tableData.type == 1)
+                        if(tempCardModel.tableData.type == (int)eCardType.attack)
                         { 
                             countNum ++;
                         }
@@ -527,13 +508,13 @@ public class PlayCard : MonoBehaviour
             }
 
             //虚弱参数
-            if(xuruoIsHave == true)
+            if(xuruoBuff != null)
             {
                 newParam1 -= (int)Mathf.Floor(newParam1*xuruoBuff.getParam(0)/100f);
             }
 
             //残暴双倍
-            if(canBaoIsHave == true)
+            if(canBaoBuff != null)
             { 
                 newParam1 += newParam1;
             }
@@ -554,7 +535,7 @@ public class PlayCard : MonoBehaviour
                 newParam1 =1;
             }
             //碎甲变动
-            if (suiJiaIsHave == true)
+            if (suiJiaBuff != null)
             { 
                 newParam1 -= (int)Mathf.Floor(newParam1 * suiJiaBuff.getParam(0) / 100f);
             }
