@@ -68,7 +68,7 @@ public class TopUi : MonoBehaviour
     {
         // Switches the canvas to camera space on the main camera and always re-enables the three
         // navigation buttons.
-        theCanvas.renderMode = UnityEngine.RenderMode.ScreenSpaceCamera;
+        theCanvas.renderMode = RenderMode.ScreenSpaceCamera;
         theCanvas.worldCamera = Camera.main;
         //每次调整，则开启按钮
         set_bt.interactable = true;
@@ -125,8 +125,8 @@ public class TopUi : MonoBehaviour
             }
             else
             {
-                // In room types 1 to 3 the room must be finished first.
-                if(Game.heroData.roomType == 1 ||Game.heroData.roomType ==2 ||Game.heroData.roomType ==3)
+                // In enemy, elite and boss rooms the room must be finished first.
+                if(Game.heroData.roomType == (int)eRoomType.enemy || Game.heroData.roomType == (int)eRoomType.elite || Game.heroData.roomType == (int)eRoomType.boss)
                 {
                     //战斗没胜利，避免战场走出战场
                     if (Game.heroData.isFinishRoom > 0)
@@ -256,13 +256,13 @@ public class TopUi : MonoBehaviour
     /// </summary>
     public void UpdateUpModel()
     {
-        int section = Game.heroData.GetUpLevel();
-        if(section >0)
+        int upLevel = Game.heroData.GetUpLevel();
+        if(upLevel >0)
         {
             up_text.gameObject.SetActive(true);
             // Content 40 is the label, followed by the level. The label is hidden when the level
             // is 0 or less.
-            up_text.text = Tools.GetContent(40) + " "+ section;
+            up_text.text = Tools.GetContent(40) + " "+ upLevel;
         }
         else
         {
@@ -273,7 +273,7 @@ public class TopUi : MonoBehaviour
     public void UpdateHp(int nowHp, int maxHp)
     { 
         // maxHp must be above zero, otherwise the fill becomes Infinity or NaN.
-        hpBar_img.fillAmount = (float)nowHp/(float)maxHp;
+        hpBar_img.fillAmount = (float)nowHp/maxHp;
         hp_text.text = nowHp + "/"+maxHp;
     }
 
