@@ -40,9 +40,9 @@ public class MusicMgr : MonoBehaviour {
         // so value 0 means no music.
         if (theType == eMusicType.resume) {
             //恢复播放
-            if ((int)type > 0) {
-                int indexx = (int)type - 1;
-                musciArray[indexx].Play();
+            if (type > eMusicType.none) {
+                int resumeIndex = (int)type - 1;
+                musciArray[resumeIndex].Play();
             }
             return;
         }
@@ -51,7 +51,7 @@ public class MusicMgr : MonoBehaviour {
             return;
         }
         //只要有音乐再播放就停止之前的
-        if ((int)type != 0) {
+        if (type != eMusicType.none) {
             StopMusic();
         }
         
@@ -68,7 +68,7 @@ public class MusicMgr : MonoBehaviour {
 
     //停止音乐
     public void StopMusic () {
-        if ((int)type > 0) {
+        if (type > eMusicType.none) {
             int index = (int)type - 1;
             musciArray[index].Stop();
         }

@@ -22,8 +22,7 @@ public class PoolMgr : MonoBehaviour {
             return card;
         }
         
-        PlayCard context = PlayCard.Create();
-        return context;
+        return PlayCard.Create();
     }
 
     /// <summary>
