@@ -104,13 +104,11 @@ public class Player {
     public void SetAllCardList () {
         AllCardList.Clear();
         foreach(KeyValuePair<int, TCard> item in TableData.TCardData) {
-            int key = item.Key;
-
             bool isIn = true;
             if (item.Value.isJiChu > 0) {//基础卡
                 isIn = false;
             } else {
-                if (IsHasCard(key) && item.Value.type == 7) {
+                if (IsHasCard(item.Key) && item.Value.type == 7) {
                     isIn = false;
                 }
             }
@@ -146,9 +144,7 @@ public class Player {
     public void UpLvCard (int cardID) {
         for (int i = 0; i < ownCardList.Count; i++) {
             if (ownCardList[i].id / 10 == cardID / 10 && ownCardList[i].id % 10 == 1) {
-                int id = cardID + 1;
-                CardModel model = CardModel.Create(id);
-                ownCardList[i] = model;
+                ownCardList[i] = CardModel.Create(cardID + 1);
                 break;
             }
         }
@@ -161,24 +157,21 @@ public class Player {
     public void GetCardToOwnGroup (List<int> cardList) {
         for (int i = 0; i < cardList.Count; i++) {
             CardModel cardModel = CardModel.Create(cardList[i]);
-            EquipModel equipModel = equipControl.GetEquip(354);
-            if (equipModel != null && cardModel.tableData.type == 4 && cardList[i] % 10 == 1) {
+            if (IsHasEquip(354) && cardModel.tableData.type == 4 && cardList[i] % 10 == 1) {
                 cardList[i] = cardList[i] + 1;
             }
-            EquipModel equipModel1 = equipControl.GetEquip(355);
-            if (equipModel1 != null && cardModel.tableData.type == 7 && cardList[i] % 10 == 1) {
+            if (IsHasEquip(355) && cardModel.tableData.type == 7 && cardList[i] % 10 == 1) {
                 cardList[i] = cardList[i] + 1;
             }
         }
 
         // With equipment 406, adding stops at the first type 6 card, and the layer opens in
         // removeCard mode; cards before it have already been added.
-        bool value = false;
+        bool isRemoveCard = false;
         for (int i = 0; i < cardList.Count; i++) {
             CardModel cardModel = CardModel.Create(cardList[i]);
-            EquipModel equipModel = equipControl.GetEquip(406);
-            if (equipModel != null && cardModel.tableData.type == 6) {
-                value = true;
+            if (IsHasEquip(406) && cardModel.tableData.type == 6) {
+                isRemoveCard = true;
                 break;
             } else {
                 ownCardList.Add(cardModel);
@@ -188,7 +181,7 @@ public class Player {
         UpdateOwnCardNum();
         Game.heroData.SetOwnCard(ownCardList);
         SetAllCardList();
-        if (value) {
+        if (isRemoveCard) {
             GetCardListModel getCardListModel = GetCardListModel.Create(eGetType.removeCard);
             getCardListModel.cardList = cardList;
             Game.layerRoot.OpenLayer(eLayerTag.GetCardLayer, getCardListModel);
