@@ -29,16 +29,16 @@ public class StartScene : BaseScene
             if (cardArray[0] == 0)
             {
                 List<int> order = new List<int>();
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < ConfigData.awardCardNum; i++)
                 {
-                    int ram = Random.Range(0, 100);
+                    int rand = Random.Range(0, 100);
                     // The thresholds are cumulative percentages, e.g. 60 and 90 give quality 1 at
                     // 60%, 2 at 30% and 3 at 10%.
-                    if (ram < ConfigData.floorCardQuality[1, 0])
+                    if (rand < ConfigData.floorCardQuality[1, 0])
                     {
                         order.Add(1);
                     }
-                    else if (ram < ConfigData.floorCardQuality[1, 1])
+                    else if (rand < ConfigData.floorCardQuality[1, 1])
                     {
                         order.Add(2);
                     }
@@ -50,7 +50,7 @@ public class StartScene : BaseScene
                 // The list is shuffled in place, so the first cards that match each quality slot
                 // are random picks.
                 Tools.ListRandom(Game.player.AllCardList);
-                int j = 0;
+                int chooseNum = 0;
                 for (int i = 0; i < Game.player.AllCardList.Count; i++)
                 {
                     int cardId = Game.player.AllCardList[i];
@@ -63,15 +63,15 @@ public class StartScene : BaseScene
                         // The quality in a slot is overwritten with the chosen card id, so order
                         // ends up holding card ids.
                         order[slot] = cardId;
-                        j++;
-                        if (j == ConfigData.awardCardNum)
+                        chooseNum++;
+                        if (chooseNum == ConfigData.awardCardNum)
                         {
                             break;
                         }
                     }
                 }
                 List<int> cardList = new List<int>();
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < ConfigData.awardCardNum; i++)
                 {
                     SaveCardModel cardModel = SaveCardModel.Create(order[i]);
                     chooseModel.AddCard(cardModel);
