@@ -36,20 +36,20 @@ public class MapModel : BaseModel {
     /// Writes the format that Create(string) reads, with no trailing ';'.
     /// </summary>
     public string ToStringData () {
-        string jsonString = string.Empty;
-        jsonString += section;
+        string dataString = string.Empty;
+        dataString += section;
         if (mapNodeList.Count > 0) {
-            jsonString += ";";
+            dataString += ";";
         }
         
         for (int i = 0; i < mapNodeList.Count; i++) {
-            jsonString += mapNodeList[i].ToStringData();
+            dataString += mapNodeList[i].ToStringData();
             if (i == mapNodeList.Count - 1) {
                 break;
             }
-            jsonString += ";";
+            dataString += ";";
         }
-        return jsonString;
+        return dataString;
     }
 
     public void AddObj (MapNodeModel model) {

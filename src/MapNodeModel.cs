@@ -40,26 +40,26 @@ public class MapNodeModel : BaseModel {
     }
 
     public string ToStringData () {
-        string jsonString = string.Empty;
-        jsonString += index;
-        jsonString += ",";
-        jsonString += (int)type;
-        jsonString += ",";
-        jsonString += (int)state;
-        jsonString += ",";
-        jsonString += row;
-        jsonString += ",";
-        jsonString += col;
-        jsonString += ",";
-        jsonString += xPos;
-        jsonString += ",";
-        jsonString += yPos;
-        jsonString += ",";
-        jsonString += upLine;
-        jsonString += ",";
-        jsonString += angle;
+        string dataString = string.Empty;
+        dataString += index;
+        dataString += ",";
+        dataString += (int)type;
+        dataString += ",";
+        dataString += (int)state;
+        dataString += ",";
+        dataString += row;
+        dataString += ",";
+        dataString += col;
+        dataString += ",";
+        dataString += xPos;
+        dataString += ",";
+        dataString += yPos;
+        dataString += ",";
+        dataString += upLine;
+        dataString += ",";
+        dataString += angle;
 
-        return jsonString;
+        return dataString;
     }
 
     //       百十个

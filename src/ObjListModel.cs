@@ -34,15 +34,15 @@ public class ObjListModel : BaseModel {
     /// Writes ids joined by ';' with none trailing, matching Create(string).
     /// </summary>
     public string ToStringData () {
-        string jsonString = string.Empty;
+        string dataString = string.Empty;
         for (int i = 0; i < objList.Count; i++) {
-            jsonString += objList[i];
+            dataString += objList[i];
             if (i == objList.Count - 1) {
                 break;
             }
-            jsonString += ";";
+            dataString += ";";
         }
-        return jsonString;
+        return dataString;
     }
 
     public void AddObj (int objID) {

@@ -37,24 +37,24 @@ public class SaveAwardItemModel : BaseModel {
     }
 
     public string ToStringData () {
-        string jsonString = string.Empty;
-        jsonString += index;
-        jsonString += ",";
-        jsonString += (int)itemType;
-        jsonString += ",";
-        jsonString += value;
+        string dataString = string.Empty;
+        dataString += index;
+        dataString += ",";
+        dataString += (int)itemType;
+        dataString += ",";
+        dataString += value;
 
         if (cardList.Count > 0) {
-            jsonString += ",";
+            dataString += ",";
             for (int i = 0; i < cardList.Count; i++) {
-                jsonString += cardList[i].ToStringData();
+                dataString += cardList[i].ToStringData();
                 if (i < cardList.Count - 1) {
-                    jsonString += ",";
+                    dataString += ",";
                 }
             }
         }
 
-        return jsonString;
+        return dataString;
     }
 
     public void AddCard (SaveCardModel cardModel) {

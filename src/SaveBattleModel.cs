@@ -41,25 +41,25 @@ public class SaveBattleModel : BaseModel {
     }
 
     public string ToStringData () {
-        string jsonString = string.Empty;
-        jsonString += section;
-        jsonString += ";";
-        jsonString += index;
-        jsonString += ";";
-        jsonString += groupID;
-        jsonString += ";";
-        jsonString += (int)roomType;
+        string dataString = string.Empty;
+        dataString += section;
+        dataString += ";";
+        dataString += index;
+        dataString += ";";
+        dataString += groupID;
+        dataString += ";";
+        dataString += (int)roomType;
 
         if (itemList.Count > 0) {
-            jsonString += ";";
+            dataString += ";";
             for (int i = 0; i < itemList.Count; i++) {
-                jsonString += itemList[i].ToStringData();
+                dataString += itemList[i].ToStringData();
                 if (i < itemList.Count - 1) {
-                    jsonString += ";";
+                    dataString += ";";
                 }
             }
         }
-        return jsonString;
+        return dataString;
     }
 
     public void AddAwardItem (SaveAwardItemModel itemModel) {

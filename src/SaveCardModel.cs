@@ -25,8 +25,8 @@ public class SaveCardModel : BaseModel {
     }
 
     public string ToStringData () {
-        string jsonString = string.Empty;
-        jsonString += cardID;
-        return jsonString;
+        string dataString = string.Empty;
+        dataString += cardID;
+        return dataString;
     }
 }

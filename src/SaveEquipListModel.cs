@@ -32,17 +32,17 @@ public class SaveEquipListModel : BaseModel {
     }
 
     public string ToStringData () {
-        string jsonString = string.Empty;
+        string dataString = string.Empty;
         // Entries are joined with ';' and no trailing separator.
         if (equipList.Count > 0) {
             for (int i = 0; i < equipList.Count; i++) {
-                jsonString += equipList[i].ToStringData();
+                dataString += equipList[i].ToStringData();
                 if (i < equipList.Count - 1) {
-                    jsonString += ";";
+                    dataString += ";";
                 }
             }
         }
-        return jsonString;
+        return dataString;
     }
 
     public void AddEquip (SaveEquipModel model) {

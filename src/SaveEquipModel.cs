@@ -28,11 +28,11 @@ public class SaveEquipModel : BaseModel {
     }
 
     public string ToStringData () {
-        string jsonString = string.Empty;
-        jsonString += equipID;
-        jsonString += "|";
-        jsonString += Tools.BoolToInt(isTrigger);
+        string dataString = string.Empty;
+        dataString += equipID;
+        dataString += "|";
+        dataString += Tools.BoolToInt(isTrigger);
 
-        return jsonString;
+        return dataString;
     }
 }

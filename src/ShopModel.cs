@@ -42,29 +42,29 @@ public class ShopModel : BaseModel {
     }
 
     public string ToStringData () {
-        string jsonString = string.Empty;
-        jsonString += section;
-        jsonString += ";";
-        jsonString += index;
-        jsonString += ";";
-        jsonString += Tools.BoolToInt(isRemove);
-        jsonString += ";";
+        string dataString = string.Empty;
+        dataString += section;
+        dataString += ";";
+        dataString += index;
+        dataString += ";";
+        dataString += Tools.BoolToInt(isRemove);
+        dataString += ";";
 
         // Every card is followed by ';' so the equipment fields come after it. The last equipment
         // entry has no trailing ';'.
         for (int i = 0; i < cardObjList.Count; i++) {
-            jsonString += cardObjList[i].ToStringData();
-            jsonString += ";";
+            dataString += cardObjList[i].ToStringData();
+            dataString += ";";
         }
         for (int i = 0; i < equipObjList.Count; i++) {
-            jsonString += equipObjList[i].ToStringData();
+            dataString += equipObjList[i].ToStringData();
             if (i == equipObjList.Count - 1) {
                 break;
             }
-            jsonString += ";";
+            dataString += ";";
         }
 
-        return jsonString;
+        return dataString;
     }
 
     public void AddCardObj (ShopObjModel model) {

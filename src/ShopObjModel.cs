@@ -12,8 +12,8 @@ public class ShopObjModel : ObjModel {
     }
 
     public string ToStringData () {
-        string jsonString = string.Empty;
-        jsonString += objID;
-        return jsonString;
+        string dataString = string.Empty;
+        dataString += objID;
+        return dataString;
     }
 }
