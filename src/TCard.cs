@@ -27,7 +27,7 @@ public partial class TCard
     /// </summary>
     public static void Init()
     {
-        #region 卡牌表 (id name type owner quality energy isJiChu isStay isRemove isNone  isLock isWeiYi mubiaoType  aniEffect describeList paramList effect)
+        #region 卡牌表 (id name type owner quality energy isJiChu isStay isRemove isNone  isLock isWeiYi targetType  aniEffect describeList paramList effect)
         // 攻击牌
         TCard card1 = new TCard {id = 11011, name = "打击", type = 1, owner = 10001, quality = 1, energy = 1, isJiChu = 1, isStay = 0, isRemove = 0, isNone = 0, isLock = 0, isWeiYi = 0, targetType = 1, aniEffect = "attack_ani_1", describeList = "0.0", paramList = "6.0", effect = "造成{0}点伤害。"};
         // Each entry is keyed by its own id. Two entries with the same id make Add throw and stop
