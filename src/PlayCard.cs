@@ -280,9 +280,9 @@ public class PlayCard : MonoBehaviour
         foreach (KeyValuePair<int, TWord> kvp in TableData.TWordData)
         {
             string wordName = kvp.Value.name;
-            string effectStr1 = "<color=#FFAE00FF>" + wordName + "</color>";
+            string colorWord = "<color=#FFAE00FF>" + wordName + "</color>";
 
-            effectStr = effectStr.Replace(wordName, effectStr1);
+            effectStr = effectStr.Replace(wordName, colorWord);
         }
            
         effect_text.text = effectStr;

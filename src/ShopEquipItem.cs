@@ -53,9 +53,7 @@ public class ShopEquipItem : MonoBehaviour
     public void OnButtonClick()
     {
         // The message carries the shop slot index, not the equipment id.
-        ValueArgs msgArgs = new ValueArgs();
-        msgArgs.value = index;
-        Game.msgMgr.SendMsg(MsgEvent.buy_equip, msgArgs);
+        Game.msgMgr.SendMsg(MsgEvent.buy_equip, ValueArgs.Create(index));
     }
 
 	void Start () 
