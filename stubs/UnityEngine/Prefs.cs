@@ -87,12 +87,6 @@ namespace UnityEngine
             Write();
         }
 
-        public static void DeleteAll()
-        {
-            Data().Clear();
-            Write();
-        }
-
         public static void Save() { Write(); }
     }
 }

@@ -199,7 +199,7 @@ namespace DG.Tweening
         // Drops every running tween whose target is this component; returns how many.
         public static int DOKill(this Component target)
         {
-            return DOTween.active.RemoveAll(t => t.target == (object)target);
+            return DOTween.active.RemoveAll(t => t.target == target);
         }
     }
 }

@@ -36,7 +36,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float time => (float)Engine.Now;
-        public static float deltaTime => (float)Engine.FrameStep;
     }
 
     public static class Resources
@@ -117,8 +116,5 @@ namespace UnityEngine
         public Camera worldCamera { get; set; }
     }
 
-    public class CanvasGroup : Behaviour
-    {
-        public float alpha { get; set; } = 1f;
-    }
+    public class CanvasGroup : Behaviour { }
 }
